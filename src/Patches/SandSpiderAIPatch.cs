@@ -31,7 +31,7 @@ namespace F_CKspiders.Patches
 
             foreach (SandSpiderWebTrap trap in __instance.webTraps)
             {
-                __instance.BreakWebServerRpc((int)trap.trapID, 0);
+                __instance.BreakWebServerRpc(trap.trapID, 0);
             }
 
             string spiderLocationLog = "Spider at " + oldPos.ToString() + " F_CKED!";
