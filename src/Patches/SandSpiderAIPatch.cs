@@ -34,12 +34,10 @@ namespace F_CKspiders.Patches
                 __instance.BreakWebServerRpc(trap.trapID, 0);
             }
 
-            string spiderLocationLog = "Spider at " + oldPos.ToString() + " F_CKED!";
-            FuckSpiders.mls.LogInfo(spiderLocationLog);
+            FuckSpiders.mls.LogInfo("Spider at " + oldPos + " F_CKED!");
 
             FuckSpiders.amountFucked += 1;
-            string spidersFuckedLog = "Total F_CKED spiders this session: " + FuckSpiders.amountFucked.ToString();
-            FuckSpiders.mls.LogInfo(spidersFuckedLog);
+            FuckSpiders.mls.LogInfo("Total F_CKED spiders this session: " + FuckSpiders.amountFucked);
 
         }
     }
